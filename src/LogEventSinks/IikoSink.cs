@@ -1,0 +1,37 @@
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+
+namespace Plugin.Extension.LogEventSinks
+{
+    public class IikoSink : ILogEventSink
+    {
+        private readonly System.IFormatProvider _formatProvider;
+
+        public IikoSink(System.IFormatProvider formatProvider)
+        {
+            _formatProvider = formatProvider;
+        }
+        public void Emit(LogEvent logEvent)
+        {
+            var message = logEvent.RenderMessage(_formatProvider);
+
+            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            {
+                PluginContext.Log.Error(message, logEvent.Exception);
+            }
+            else if (logEvent.Level == LogEventLevel.Error)
+            {
+                PluginContext.Log.Error(message);
+            }
+            else if (logEvent.Level == LogEventLevel.Information)
+            {
+                PluginContext.Log.Info(message);
+            }
+            else
+            {
+                PluginContext.Log.Warn(message);
+            }
+        }
+    }
+}
