@@ -1,14 +1,15 @@
 using Resto.Front.Api;
 using Serilog.Core;
 using Serilog.Events;
+using System;
 
 namespace Plugin.Extension.LogEventSinks
 {
     public class IikoSink : ILogEventSink
     {
-        private readonly System.IFormatProvider _formatProvider;
+        private readonly IFormatProvider _formatProvider;
 
-        public IikoSink(System.IFormatProvider formatProvider)
+        public IikoSink(IFormatProvider formatProvider)
         {
             _formatProvider = formatProvider;
         }
